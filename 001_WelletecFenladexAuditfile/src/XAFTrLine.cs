@@ -91,9 +91,7 @@ namespace Welletec.Fenladex.Auditfile
             if (!string.IsNullOrEmpty(QntityID))
             {
                 writer.WriteElementString("qntityID", QntityID);
-                // The quantity is formatted with "F", so 5 is written as "5.00", unlike the
-                // sub-ledger line, which writes "5".
-                writer.WriteElementString("qntity", Qntity.ToString("F", CultureInfo.InvariantCulture));
+                writer.WriteElementString("qntity", Qntity.ToString());
             }
 
             if (Vat != null)

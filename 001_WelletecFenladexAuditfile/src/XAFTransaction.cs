@@ -31,9 +31,7 @@ namespace Welletec.Fenladex.Auditfile
                 writer.WriteElementString("desc", Desc);
             }
             writer.WriteElementString("periodNumber", PeriodNumber);
-    		// This line uses its own date format string, distinct from the "yyyy-MM-dd" used by
-    		// the line classes.
-    		writer.WriteElementString("trDt", trDt.ToString("yyy-MM-dd"));
+    		writer.WriteElementString("trDt", trDt.ToString("yyyy-MM-dd"));
     		// The amount is written only when AmntTp is set. An amount without a type is dropped,
     		// even if it is nonzero.
     		if (!string.IsNullOrEmpty(AmntTp))
