@@ -3,35 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace Welletec.Fenladex.RdwServices.Logging
 {
-	#region LogType
-	/// <summary>
-	/// An enumerated type for classifying log messages.
-	/// </summary>
-	[ComVisible(true)]
-	public enum LogType
-	{
-		/// <summary>
-		/// A critical error.
-		/// </summary>
-		Critical,
-
-		/// <summary>
-		/// An error.
-		/// </summary>
-		Error,
-
-		/// <summary>
-		/// Troubleshooting information.
-		/// </summary>
-		Troubleshooting,
-		
-		/// <summary>
-		/// Information.
-		/// </summary>
-		Information
-	}
-	#endregion
-
 	#region Logger
 	/// <summary>
 	/// Base class for message loggers.

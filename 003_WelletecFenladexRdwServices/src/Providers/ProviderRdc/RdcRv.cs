@@ -7,7 +7,7 @@ namespace Welletec.Fenladex.RdwServices.Providers.ProviderRdc
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.Guid("3E7E512E-243B-4200-8068-F377AD742B4B")]
-    public class RdcRv : Rv
+    public abstract class RdcRv : Rv
     {
         /// <summary>
         /// Read-only property. Provides the Rdc.

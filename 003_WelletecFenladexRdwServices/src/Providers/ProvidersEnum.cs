@@ -1,0 +1,12 @@
+namespace Welletec.Fenladex.RdwServices.Providers
+{
+  /// <summary>
+  /// The providers that Provider.CreateOne can build.
+  /// </summary>
+  [System.Runtime.InteropServices.GuidAttribute("8C006A81-751D-4ED0-A4EC-95E466D185E1")]
+  [System.Runtime.InteropServices.ComVisible(true)]
+  public enum ProvidersEnum
+  {
+    Vwe,
+  }
+}
