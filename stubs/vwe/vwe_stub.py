@@ -10,7 +10,6 @@ file, keeps sessions, recorded reports, spot checks and changed pins in memory, 
 """
 import argparse
 import base64
-import copy
 import datetime
 import json
 import os
@@ -95,9 +94,10 @@ def pdf(lines):
 
 class Vwe:
     def __init__(self, data):
-        self.data = copy.deepcopy(data)
+        self.data = data
         self.sessions = {}
         self.reports = []
+        self.ta_reports = []
         self.lock = threading.Lock()
 
     def vehicle(self, kenteken):
@@ -187,9 +187,9 @@ class Vwe:
                   "datumtijd": datetime.datetime.now().replace(microsecond=0), "vervaldatum": expiry,
                   "goedgekeurd": text(apk, "goedgekeurd") == "true", "erkenning": text(apk, "soorterkenning"),
                   "keurmeester": keurmeester["pasnummer"], "kilometerstand": text(voertuig, "kilometerstand"),
-                  "punten": [(local(group.tag), text(p, "code"), text(p, "aantal"))
+                  "punten": [(name, text(p, "code"), text(p, "aantal"))
                              for name in ("adviespunten", "reparatiepunten", "reparatieadviespunten", "opmerkingen")
-                             for group in [child(apk, name)] if group is not None for p in group]}
+                             for p in items(apk, name)]}
         self.reports.append(report)
         return [("transactie", [("statuscode", "00"), ("transactiecoderdw", report["transactiecoderdw"]),
                                 ("datumtijdregistratierdw", report["datumtijd"]), ("vervaldatumkeuring", expiry),
@@ -277,8 +277,8 @@ class Vwe:
             return [("transactie", refusal)]
         now = datetime.datetime.now().replace(microsecond=0)
         expiry = now.date().replace(year=now.year + 2)
-        self.reports.append({"kenteken": vehicle["kenteken"], "soort": "TA", "datumtijd": now, "vervaldatum": expiry,
-                             "ta": {local(c.tag): (c.text or "") for c in ta}})
+        self.ta_reports.append({"kenteken": vehicle["kenteken"], "datumtijd": now, "vervaldatum": expiry,
+                                "ta": {local(c.tag): (c.text or "") for c in ta}})
         return [("transactie", [("statuscode", "00"), ("datumtijdregistratierdw", now), ("vervaldatumkeuring", expiry),
                                 ("wachttijd", vehicle.get("wachttijd") if vehicle.get("steekproef") else None)])]
 
