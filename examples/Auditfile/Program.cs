@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Welletec.Fenladex.Auditfile;
 
 // Does what the COM client does: fills a small administration and writes it as an XAF 3.1
@@ -79,6 +80,7 @@ class Program
         };
         transactions.Subledgers.Subledger = new XAFSubledger[] { debtorsLedger };
 
+        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(args[0])));
         auditfile.Generate(args[0]);
         Console.WriteLine("Audit file written to " + args[0]);
         return 0;
