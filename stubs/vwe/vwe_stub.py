@@ -69,6 +69,14 @@ def to_xml(name, value):
     return "<%s>%s</%s>" % (name, inner, name)
 
 
+def years_later(day, years):
+    """The same day some years later; a 29 February that the year lacks becomes 28 February."""
+    try:
+        return day.replace(year=day.year + years)
+    except ValueError:
+        return day.replace(year=day.year + years, day=28)
+
+
 def pdf(lines):
     """A one-page PDF showing the given lines."""
     def esc(s):
@@ -98,6 +106,7 @@ class Vwe:
         self.sessions = {}
         self.reports = []
         self.ta_reports = []
+        self.spot_checks = {}
         self.lock = threading.Lock()
 
     def vehicle(self, kenteken):
@@ -155,13 +164,20 @@ class Vwe:
                           ("extramelding", "De meldcode hoort niet bij kenteken '%s'." % kenteken)]
         return vehicle, None
 
-    def spot_check_seen(self, kenteken):
-        vehicle = self.vehicle(kenteken)
-        if vehicle is None or not vehicle.get("steekproef"):
+    def draw_spot_check(self, service, vehicle, report):
+        """A report on a vehicle marked for a spot check starts one, to be seen through the same service."""
+        if vehicle.get("steekproef"):
+            self.spot_checks[(service, vehicle["kenteken"])] = report
+
+    def spot_check_seen(self, service, kenteken):
+        """Returns (vehicle, report) of the pending spot check, or (None, transactie) with the refusal."""
+        report = self.spot_checks.pop((service, kenteken), None)
+        if report is None:
             return None, [("statuscode", "07"), ("kortemelding", "Geen steekproef"),
                           ("extramelding", "Voor kenteken '%s' loopt geen steekproef." % kenteken)]
+        vehicle = self.vehicle(kenteken)
         vehicle["steekproef"] = False
-        return vehicle, None
+        return vehicle, report
 
     # --- wsAPK ------------------------------------------------------------------------
     def apk_versturen(self, request):
@@ -178,7 +194,7 @@ class Vwe:
         expiry = datetime.date.fromisoformat(vehicle["vervaldatumapk"])
         if text(apk, "goedgekeurd") == "true":
             start = expiry if today <= expiry <= today + datetime.timedelta(days=61) else today
-            expiry = start.replace(year=start.year + 1)
+            expiry = years_later(start, 1)
             vehicle["vervaldatumapk"] = expiry.isoformat()
         self.data["volgnummer"] += 1
         number = self.data["volgnummer"]
@@ -191,19 +207,17 @@ class Vwe:
                              for name in ("adviespunten", "reparatiepunten", "reparatieadviespunten", "opmerkingen")
                              for p in items(apk, name)]}
         self.reports.append(report)
+        self.draw_spot_check("apk", vehicle, report)
         return [("transactie", [("statuscode", "00"), ("transactiecoderdw", report["transactiecoderdw"]),
                                 ("datumtijdregistratierdw", report["datumtijd"]), ("vervaldatumkeuring", expiry),
                                 ("wachttijd", vehicle.get("wachttijd") if vehicle.get("steekproef") else None),
                                 ("referentieidhen", report["referentieidhen"])])]
 
     def apk_steekproef(self, request):
-        kenteken = text(request, "transactieopvraging/kenteken")
-        vehicle, refusal = self.spot_check_seen(kenteken)
-        if refusal:
-            return [("transactie", refusal)]
-        report = next((r for r in reversed(self.reports) if r["kenteken"] == kenteken), None)
-        return [("transactie", [("statuscode", "00"),
-                                ("transactiecoderdw", report["transactiecoderdw"] if report else None),
+        vehicle, report = self.spot_check_seen("apk", text(request, "transactieopvraging/kenteken"))
+        if vehicle is None:
+            return [("transactie", report)]
+        return [("transactie", [("statuscode", "00"), ("transactiecoderdw", report["transactiecoderdw"]),
                                 ("datumtijdregistratierdw", datetime.datetime.now().replace(microsecond=0)),
                                 ("vervaldatumkeuring", datetime.date.fromisoformat(vehicle["vervaldatumapk"]))])]
 
@@ -276,16 +290,17 @@ class Vwe:
         if refusal:
             return [("transactie", refusal)]
         now = datetime.datetime.now().replace(microsecond=0)
-        expiry = now.date().replace(year=now.year + 2)
+        expiry = years_later(now.date(), 2)
         self.ta_reports.append({"kenteken": vehicle["kenteken"], "datumtijd": now, "vervaldatum": expiry,
                                 "ta": {local(c.tag): (c.text or "") for c in ta}})
+        self.draw_spot_check("ta", vehicle, self.ta_reports[-1])
         return [("transactie", [("statuscode", "00"), ("datumtijdregistratierdw", now), ("vervaldatumkeuring", expiry),
                                 ("wachttijd", vehicle.get("wachttijd") if vehicle.get("steekproef") else None)])]
 
     def ta_steekproef(self, request):
-        vehicle, refusal = self.spot_check_seen(text(request, "transactieopvraging/kenteken"))
-        if refusal:
-            return [("transactie", refusal)]
+        vehicle, report = self.spot_check_seen("ta", text(request, "transactieopvraging/kenteken"))
+        if vehicle is None:
+            return [("transactie", report)]
         return [("transactie", [("statuscode", "00")]), ("voertuig", [("kenteken", vehicle["kenteken"])])]
 
     def operation(self, path, name):

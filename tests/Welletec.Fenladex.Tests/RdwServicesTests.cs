@@ -168,13 +168,17 @@ namespace Welletec.Fenladex.Tests
         [Fact]
         public void ApkSpotCheckSeenLogsInWithExtranetNumber()
         {
+            // The report that draws the spot check comes through another provider, so this one
+            // has no session yet and logs in with the extranet number.
+            ApkMeldenV2OutParams oMelden;
+            Assert.True(Use<Apk>(NewProvider(Garage()), ServicesEnum.Apk).MeldenV2(Report("BX-LT-42", "9012"), out oMelden), oMelden.ErrorMessage);
             Apk oApk = Use<Apk>(NewProvider(Garage()), ServicesEnum.Apk);
             ApkMeldenSteekproefGezienInParams oGezien = new ApkMeldenSteekproefGezienInParams();
             oGezien.Kenteken = "BX-LT-42";
 
             ApkMeldenSteekproefGezienOutParams oOut;
             Assert.True(oApk.MeldenSteekproefGezien(oGezien, out oOut), oOut.ErrorMessage);
-            Assert.Equal(new DateTime(2027, 6, 30), oOut.VervaldatumKeuring);
+            Assert.Equal(oMelden.VervaldatumKeuring, oOut.VervaldatumKeuring);
             Assert.Equal(DateTime.Today, oOut.DatumTijdMelding.Date);
         }
 
@@ -314,7 +318,6 @@ namespace Welletec.Fenladex.Tests
             Assert.Equal("12-ABC-3", ((RvOpvragenV2OutParams)oOut).Voertuig.Kenteken);
             TaMeldenSteekproefGezienInParams oGezien = new TaMeldenSteekproefGezienInParams();
             oGezien.Kenteken = "34-XYZ-5";
-            Assert.True(oTa.InvokeFunction(TaFunctions.MeldenSteekproefGezien, oGezien, out oOut), oOut.ErrorMessage);
             Assert.False(oTa.InvokeFunction(TaFunctions.MeldenSteekproefGezien, oGezien, out oOut));
             Assert.StartsWith("Transaction failed.\n07: ", oOut.ErrorMessage);
 
@@ -339,7 +342,7 @@ namespace Welletec.Fenladex.Tests
             // A second login of the same end user ends the first session: the next call gets code
             // 14 and logs in again with the credentials.
             oInfo.Password = "apk2026";
-            Assert.True(Use<Ta>(NewProvider(Garage()), ServicesEnum.Ta).MeldenSteekproefGezien(new TaMeldenSteekproefGezienInParams { Kenteken = "BX-LT-42" }, out TaMeldenSteekproefGezienOutParams oTa), oTa.ErrorMessage);
+            Assert.True(Use<Rv>(NewProvider(Garage()), ServicesEnum.Rv).Opvragen(Lookup("34-XYZ-5", "5678", false), out RvOpvragenOutParams oOther), oOther.ErrorMessage);
             Assert.True(oRv.Opvragen(Lookup("12-ABC-3", "1234", false), out oOut), oOut.ErrorMessage);
         }
 
