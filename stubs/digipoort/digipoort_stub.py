@@ -40,6 +40,14 @@ def text(element, name):
     return (found.text or "").strip() if found is not None else ""
 
 
+def required(element, name):
+    """The child element a request must hold; without it the request gets a fault."""
+    found = find(element, name)
+    if found is None:
+        raise Fault("DP-0003", "Het verplichte veld '%s' ontbreekt." % name)
+    return found
+
+
 def moment(value):
     """An xs:dateTime as a naive UTC datetime; one without offset is taken as UTC."""
     value = datetime.datetime.fromisoformat(value.strip().replace("Z", "+00:00"))
@@ -79,7 +87,9 @@ class Digipoort:
         return (window[0] is None or stamp >= window[0]) and (window[1] is None or stamp <= window[1])
 
     def by_identity(self, request, soort_required):
-        ident = find(request, "identiteitBelanghebbende")
+        if soort_required:
+            required(request, "berichtsoort")
+        ident = required(request, "identiteitBelanghebbende")
         nummer, soort_id = text(ident, "nummer"), text(ident, "type")
         mine = [p for p in self.processes
                 if p["belanghebbende"]["nummer"] == nummer and p["belanghebbende"]["type"] == soort_id]
