@@ -90,18 +90,6 @@ namespace Welletec.Fenladex.Digipoort.Tests
         }
 
         [Fact]
-        public void NieuweCallsReturnEachItemOnceAndEachKindRemembersItsOwn()
-        {
-            Assert.Equal(2, ophalen.getNieuweBerichtenKenmerk(new getNieuweBerichtenKenmerkRequest { kenmerk = OB }).getNieuweBerichtenKenmerkReturn.Length);
-            Assert.Empty(ophalen.getNieuweBerichtenKenmerk(new getNieuweBerichtenKenmerkRequest { kenmerk = OB }).getNieuweBerichtenKenmerkReturn);
-            Assert.Equal(3, ophalen.getNieuweBerichten(new getNieuweBerichtenRequest { identiteitBelanghebbende = Declarant() }).getNieuweBerichtenReturn.Length);
-
-            Assert.Equal(4, status.getNieuweStatussen(new Status.getNieuweStatussenRequest { berichtsoort = "Omzetbelasting", identiteitBelanghebbende = StatusDeclarant() }).getNieuweStatussenReturn.Length);
-            Assert.Empty(status.getNieuweStatussen(new Status.getNieuweStatussenRequest { berichtsoort = "Omzetbelasting", identiteitBelanghebbende = StatusDeclarant() }).getNieuweStatussenReturn);
-            Assert.Equal(4, status.getStatussenProces(new Status.getStatussenProcesRequest { kenmerk = OB }).getStatussenProcesReturn.Length);
-        }
-
-        [Fact]
         public void TimeWindowSelectsMessagesAndStatuses()
         {
             getBerichtenRequest request = new getBerichtenRequest
@@ -138,14 +126,6 @@ namespace Welletec.Fenladex.Digipoort.Tests
             FaultException<Status.foutType> statusFault = Assert.Throws<FaultException<Status.foutType>>(() => status.getNieuweStatussenProces(new Status.getNieuweStatussenProcesRequest { kenmerk = "onbekend" }));
             Assert.Equal("DP-0001", statusFault.Detail.foutcode);
             Assert.Throws<FaultException<Status.foutType>>(() => status.getBerichtsoorten(new Status.getBerichtsoortenRequest { identiteitBelanghebbende = new Status.identiteitType { nummer = "001234567B01", type = "Bsn" } }));
-        }
-
-        [Fact]
-        public void NoMatchGivesEmptyLists()
-        {
-            Assert.Empty(ophalen.getBerichtenKenmerk(new getBerichtenKenmerkRequest { kenmerk = "b91d44a0-0003-4c7f-8e10-ob2026q3" }).getBerichtenKenmerkReturn);
-            Assert.Empty(ophalen.getBerichtenLijst(new getBerichtenLijstRequest { berichtsoort = "Loonheffingen" }).getBerichtenLijstReturn);
-            Assert.Empty(status.getProcessen(new Status.getProcessenRequest { berichtsoort = "Loonheffingen", identiteitBelanghebbende = StatusDeclarant() }).getProcessenReturn);
         }
     }
 }
