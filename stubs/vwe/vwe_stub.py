@@ -170,14 +170,13 @@ class Vwe:
             self.spot_checks[(service, vehicle["kenteken"])] = report
 
     def spot_check_seen(self, service, kenteken):
-        """Returns (vehicle, report) of the pending spot check, or (None, transactie) with the refusal."""
+        """Returns (report, None) with the report that drew the spot check, or (None, transactie) with the refusal."""
         report = self.spot_checks.pop((service, kenteken), None)
         if report is None:
             return None, [("statuscode", "07"), ("kortemelding", "Geen steekproef"),
                           ("extramelding", "Voor kenteken '%s' loopt geen steekproef." % kenteken)]
-        vehicle = self.vehicle(kenteken)
-        vehicle["steekproef"] = False
-        return vehicle, report
+        self.vehicle(kenteken)["steekproef"] = False
+        return report, None
 
     # --- wsAPK ------------------------------------------------------------------------
     def apk_versturen(self, request):
@@ -214,12 +213,12 @@ class Vwe:
                                 ("referentieidhen", report["referentieidhen"])])]
 
     def apk_steekproef(self, request):
-        vehicle, report = self.spot_check_seen("apk", text(request, "transactieopvraging/kenteken"))
-        if vehicle is None:
-            return [("transactie", report)]
+        report, refusal = self.spot_check_seen("apk", text(request, "transactieopvraging/kenteken"))
+        if refusal:
+            return [("transactie", refusal)]
         return [("transactie", [("statuscode", "00"), ("transactiecoderdw", report["transactiecoderdw"]),
                                 ("datumtijdregistratierdw", datetime.datetime.now().replace(microsecond=0)),
-                                ("vervaldatumkeuring", datetime.date.fromisoformat(vehicle["vervaldatumapk"]))])]
+                                ("vervaldatumkeuring", report["vervaldatum"])])]
 
     def apk_pincode(self, request):
         wijzig = child(request, "wijzigkmpincode")
@@ -298,10 +297,10 @@ class Vwe:
                                 ("wachttijd", vehicle.get("wachttijd") if vehicle.get("steekproef") else None)])]
 
     def ta_steekproef(self, request):
-        vehicle, report = self.spot_check_seen("ta", text(request, "transactieopvraging/kenteken"))
-        if vehicle is None:
-            return [("transactie", report)]
-        return [("transactie", [("statuscode", "00")]), ("voertuig", [("kenteken", vehicle["kenteken"])])]
+        report, refusal = self.spot_check_seen("ta", text(request, "transactieopvraging/kenteken"))
+        if refusal:
+            return [("transactie", refusal)]
+        return [("transactie", [("statuscode", "00")]), ("voertuig", [("kenteken", report["kenteken"])])]
 
     def operation(self, path, name):
         return {
