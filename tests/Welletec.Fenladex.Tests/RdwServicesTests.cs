@@ -6,6 +6,7 @@ using System.Text;
 using Welletec.Fenladex.RdwServices.ComInterop;
 using Welletec.Fenladex.RdwServices.Logging;
 using Welletec.Fenladex.RdwServices.Providers;
+using Welletec.Fenladex.RdwServices.Providers.ProviderRdc;
 using Welletec.Fenladex.RdwServices.Providers.ProviderVwe;
 using Welletec.Fenladex.RdwServices.Services;
 using Welletec.Fenladex.RdwServices.Services.ServiceApk;
@@ -91,6 +92,15 @@ namespace Welletec.Fenladex.Tests
             ServiceNotSupportedException oError = Assert.Throws<ServiceNotSupportedException>(() => oProvider.UseService((ServicesEnum)7));
             Assert.Equal(ProvidersEnum.Vwe, oError.Provider);
             Assert.Throws<NotImplementedException>(() => m_oHelper.Provider_CreateOne((ProvidersEnum)3, Garage(), null));
+        }
+
+        [Fact]
+        public void RdcParticipantNumberTakesSixDigitsWithLeadingZero()
+        {
+            RdcAuthenticationInfo oInfo = new RdcAuthenticationInfo();
+            oInfo.Deelnemersnummer = "012345";
+            Assert.Equal("012345", oInfo.Deelnemersnummer);
+            Assert.Throws<ArgumentException>(() => oInfo.Deelnemersnummer = "12345a");
         }
 
         [Fact]

@@ -79,7 +79,7 @@ namespace Welletec.Fenladex.RdwServices.Providers.ProviderRdc {
 					throw new NotImplementedException("The service '" + service.ToString() + "' is supported but not implemented.");
 				} else {
 					Log(LogType.Error, GetType().Name + ".UseService", "Service not supported.", "The service '" + service.ToString() + "' is not supported by this provider.");
-					throw new ServiceNotSupportedException(ProvidersEnum.Vwe, service);
+					throw new ServiceNotSupportedException(ProvidersEnum.Rdc, service);
 				}
 			}
 		}			

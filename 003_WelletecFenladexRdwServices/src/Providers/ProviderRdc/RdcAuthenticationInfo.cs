@@ -20,18 +20,17 @@ namespace Welletec.Fenladex.RdwServices.Providers.ProviderRdc
                 {
                     throw new System.ArgumentNullException("value");
                 }
-                // The length is checked before parsing, so int.Parse only ever sees exactly six
+                // The length is checked first, so the digit check only ever sees exactly six
                 // characters.
                 if (value.Length != 6)
                 {
-                    throw new System.ArgumentException("The 'deelnemersnummer' must be 6 numbers long.", value);
+                    throw new System.ArgumentException("The 'deelnemersnummer' must be 6 numbers long.", "value");
                 }
-                // The round-trip comparison rejects signs and spaces, and also leading zeros:
-                // "012345" parses to 12345, so it fails this check. Non-digit input makes
-                // int.Parse throw a FormatException rather than this ArgumentException.
-                if (value != int.Parse(value).ToString())
+                // Each character must be 0-9, which rejects signs and spaces and keeps a leading
+                // zero such as in "012345".
+                if (!System.Linq.Enumerable.All(value, c => c >= '0' && c <= '9'))
                 {
-                    throw new System.ArgumentException("The 'deelnemersnummer' may only consist of numbers.", value);
+                    throw new System.ArgumentException("The 'deelnemersnummer' may only consist of numbers.", "value");
                 }
 
                 m_sDeelnemersnummer = value;
