@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Xml;
 
@@ -24,10 +25,10 @@ namespace Welletec.Fenladex.Auditfile
         {
             writer.WriteStartElement("header");
             writer.WriteElementString("fiscalYear", FiscalYear);
-            writer.WriteElementString("startDate", StartDate.ToString("yyyy-MM-dd"));
-            writer.WriteElementString("endDate", EndDate.ToString("yyyy-MM-dd"));
+            writer.WriteElementString("startDate", StartDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            writer.WriteElementString("endDate", EndDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             writer.WriteElementString("curCode", CurCode);
-            writer.WriteElementString("dateCreated", DateCreated.ToString("yyyy-MM-dd"));
+            writer.WriteElementString("dateCreated", DateCreated.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             writer.WriteElementString("softwareDesc", SoftwareDesc);
             writer.WriteElementString("softwareVersion", SoftwareVersion);
             writer.WriteEndElement();

@@ -100,8 +100,8 @@ namespace Welletec.Fenladex.Auditfile
                 writer.WriteElementString("invTp", InvTp);
             }
     		// Both dates are always written. An unset DateTime comes out as "0001-01-01".
-    		writer.WriteElementString("invDt", InvDt.ToString("yyyy-MM-dd"));
-            writer.WriteElementString("invDueDt", InvDueDt.ToString("yyyy-MM-dd"));
+    		writer.WriteElementString("invDt", InvDt.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            writer.WriteElementString("invDueDt", InvDueDt.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (!string.IsNullOrEmpty(MutTp))
             {
                 writer.WriteElementString("mutTp", MutTp);

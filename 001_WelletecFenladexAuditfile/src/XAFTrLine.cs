@@ -55,7 +55,7 @@ namespace Welletec.Fenladex.Auditfile
             writer.WriteElementString("accID", AccID);
             // Unlike in the sub-ledger line, docRef is written here even when null or empty.
             writer.WriteElementString("docRef", DocRef);
-    		writer.WriteElementString("effDate", EffDate.ToString("yyyy-MM-dd"));
+    		writer.WriteElementString("effDate", EffDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (!string.IsNullOrEmpty(Desc))
             {
                 writer.WriteElementString("desc", Desc);

@@ -31,7 +31,7 @@ namespace Welletec.Fenladex.Auditfile
                 writer.WriteElementString("desc", Desc);
             }
             writer.WriteElementString("periodNumber", PeriodNumber);
-    		writer.WriteElementString("trDt", trDt.ToString("yyyy-MM-dd"));
+    		writer.WriteElementString("trDt", trDt.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
     		// The amount is written only when AmntTp is set. An amount without a type is dropped,
     		// even if it is nonzero.
     		if (!string.IsNullOrEmpty(AmntTp))
