@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -163,7 +164,7 @@ namespace Welletec.Fenladex.XBRL
 			// The root declares these prefixes explicitly because explicitMember and measure carry
 			// prefixes only inside text, and XmlDocument declares namespaces only for element and
 			// attribute names.
-			root.SetAttribute("xmlns:schemaLocation", XMLNS[XMLNS_Prefix.SCHEMALOCATION][1]);
+			root.SetAttribute(XMLNS[XMLNS_Prefix.SCHEMALOCATION][0], XMLNS[XMLNS_Prefix.XSI][1], XMLNS[XMLNS_Prefix.SCHEMALOCATION][1]);
 			root.SetAttribute("xmlns:nl-cd", XMLNS[XMLNS_Prefix.NL_CD][1]);
 			
 			// add schemaRef
@@ -231,10 +232,10 @@ namespace Welletec.Fenladex.XBRL
 			XmlElement startDate = xdoc.CreateElement(XMLNS[XMLNS_Prefix.XBRLI][0], "startDate", XMLNS[XMLNS_Prefix.XBRLI][1]);
 			// The dates are written in date-only form, so any time of day in StartDate or EndDate
 			// is dropped.
-			startDate.InnerText = start.ToString("yyyy-MM-dd");
+			startDate.InnerText = start.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 			context["period", XMLNS[XMLNS_Prefix.XBRLI][1]].AppendChild(startDate);
 			XmlElement endDate = xdoc.CreateElement(XMLNS[XMLNS_Prefix.XBRLI][0], "endDate", XMLNS[XMLNS_Prefix.XBRLI][1]);
-			endDate.InnerText = end.ToString("yyyy-MM-dd");
+			endDate.InnerText = end.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 			context["period", XMLNS[XMLNS_Prefix.XBRLI][1]].AppendChild(endDate);
 			context.AppendChild(xdoc.CreateElement(XMLNS[XMLNS_Prefix.XBRLI][0], "scenario", XMLNS[XMLNS_Prefix.XBRLI][1]));
 			XmlElement explicitmember = xdoc.CreateElement(XMLNS[XMLNS_Prefix.XBRLDI][0], "explicitMember", XMLNS[XMLNS_Prefix.XBRLDI][1]);
@@ -351,7 +352,7 @@ namespace Welletec.Fenladex.XBRL
 			// Tuples with the same start and end date share one context. The date text must match
 			// CreateContextElement's "yyyy-MM-dd" format exactly, or every tuple gets a new
 			// context.
-			xpath = string.Format("/xbrli:xbrl/xbrli:context/xbrli:period[xbrli:startDate='{0}' and xbrli:endDate='{1}']/..", start.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"));
+			xpath = string.Format("/xbrli:xbrl/xbrli:context/xbrli:period[xbrli:startDate='{0}' and xbrli:endDate='{1}']/..", start.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), end.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
 			XmlNode node = xdoc.SelectSingleNode(xpath, nsmgr);
 			if (node != null)
 			{

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -256,7 +257,7 @@ namespace Welletec.Fenladex.XBRL
             XMLNS.Add(XMLNS_Prefix.BD_DIM_DIM,  new string[] { "bd-dim-dim", "http://www.nltaxonomie.nl/7.0/domein/bd/axes/bd-axes" });
             XMLNS.Add(XMLNS_Prefix.BD_DIM_DOM, new string[] { "bd-dim-dom", "http://www.nltaxonomie.nl/7.0/basis/bd/domains/bd-domains" });
             // Index 1 holds a space-separated namespace/location pair rather than a single URI; it
-            // is written as a namespace declaration in GetXBRL.
+            // is written as the xsi:schemaLocation attribute in GetXBRL.
             XMLNS.Add(XMLNS_Prefix.SCHEMALOCATION, new string[] { "schemaLocation", "http://xbrl.org/2006/xbrldi http://www.xbrl.org/2006/xbrldi-2006.xsd" });
 
             // Create all properties
@@ -338,9 +339,9 @@ namespace Welletec.Fenladex.XBRL
             xbrl.SetAttribute("xmlns:xbrldi", this.XMLNS[XMLNS_Prefix.XBRLDI][1]);
             xbrl.SetAttribute("xmlns:bd-dim-dim", this.XMLNS[XMLNS_Prefix.BD_DIM_DIM][1]);
             xbrl.SetAttribute("xmlns:bd-dim-dom", this.XMLNS[XMLNS_Prefix.BD_DIM_DOM][1]);
-            // Written as a literal attribute named xmlns:schemaLocation, carrying the
-            // space-separated pair from the constructor.
-            xbrl.SetAttribute("xmlns:schemaLocation", this.XMLNS[XMLNS_Prefix.SCHEMALOCATION][1]);
+            // Written as xsi:schemaLocation, carrying the space-separated pair from the
+            // constructor.
+            xbrl.SetAttribute(this.XMLNS[XMLNS_Prefix.SCHEMALOCATION][0], this.XMLNS[XMLNS_Prefix.XSI][1], this.XMLNS[XMLNS_Prefix.SCHEMALOCATION][1]);
 
             // The schemaRef must come first under the root, so it is appended before the context
             // and unit.
@@ -369,11 +370,11 @@ namespace Welletec.Fenladex.XBRL
             XmlElement startDate = xdoc.CreateElement(this.XMLNS[XMLNS_Prefix.XBRLI][0], "startDate", this.XMLNS[XMLNS_Prefix.XBRLI][1]);
             // Fixed pattern gives ISO dates, e.g. 1 April yields "2013-04-01"; only the date part
             // of StartDate is kept.
-            startDate.InnerText = this.StartDate.ToString("yyyy-MM-dd");
+            startDate.InnerText = this.StartDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             context["period", this.XMLNS[XMLNS_Prefix.XBRLI][1]].AppendChild(startDate);
             XmlElement endDate = xdoc.CreateElement(this.XMLNS[XMLNS_Prefix.XBRLI][0], "endDate", this.XMLNS[XMLNS_Prefix.XBRLI][1]);
             // EndDate is not checked against StartDate; the order is left to the caller.
-            endDate.InnerText = this.EndDate.ToString("yyyy-MM-dd");
+            endDate.InnerText = this.EndDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             context["period", this.XMLNS[XMLNS_Prefix.XBRLI][1]].AppendChild(endDate);
 
             context.AppendChild(xdoc.CreateElement(this.XMLNS[XMLNS_Prefix.XBRLI][0], "scenario", this.XMLNS[XMLNS_Prefix.XBRLI][1]));
