@@ -163,7 +163,7 @@ namespace Welletec.Fenladex.XBRL
 			root.SetAttribute("xmlns:bd-dim-dom", XMLNS[XMLNS_Prefix.BD_DIM_DOM][1]);
 			// The root declares these prefixes explicitly because explicitMember and measure carry
 			// prefixes only inside text, and XmlDocument declares namespaces only for element and
-			// attribute names.
+			// attribute names. The schema location pair goes in xsi:schemaLocation.
 			root.SetAttribute(XMLNS[XMLNS_Prefix.SCHEMALOCATION][0], XMLNS[XMLNS_Prefix.XSI][1], XMLNS[XMLNS_Prefix.SCHEMALOCATION][1]);
 			root.SetAttribute("xmlns:nl-cd", XMLNS[XMLNS_Prefix.NL_CD][1]);
 			
