@@ -36,8 +36,8 @@ namespace Welletec.Fenladex.XBRL
         public IntraCommunityABCSupplies()
             : base(XMLNS_Prefix.BD_OB_TUPLE)
         {
-            // Wrapper uses BD_OB_TUPLE while members use BD_OB. The Name override on
-            // CountryCodeISO_EC is not read by GetFact, which names elements after the property.
+            // Wrapper uses BD_OB_TUPLE while members use BD_OB. BelAangifteICP.GetFacts writes
+            // CountryCodeISO_EC under its Name override, CountryCodeISO-EC.
             CountryCodeISO_EC = new StringFact(XMLNS_Prefix.BD_OB);
             VATIdentificationNumberNational = new StringFact(XMLNS_Prefix.BD_OB);
             SuppliesAmount = new NumericFact(XMLNS_Prefix.BD_OB);

@@ -36,8 +36,8 @@ namespace Welletec.Fenladex.XBRL
         public IntraCommunityABCSuppliesCorrection()
             : base(XMLNS_Prefix.BD_OB_TUPLE)
         {
-            // Members start empty and are skipped until set. The XbrlFact Name override for the
-            // country code is not applied by GetFact, which uses the property name.
+            // Members start empty and are skipped until set. BelAangifteICP.GetFacts writes the
+            // country code under its XbrlFact Name override, CountryCodeISO-EC.
             CountryCodeISO_EC = new StringFact(XMLNS_Prefix.BD_OB);
             VATIdentificationNumberNational = new StringFact(XMLNS_Prefix.BD_OB);
             CorrectionsSuppliesAmount = new NumericFact(XMLNS_Prefix.BD_OB);

@@ -37,7 +37,7 @@ namespace Welletec.Fenladex.XBRL
             : base(XMLNS_Prefix.BD_OB_TUPLE)
         {
             // Members start as empty BD_OB facts; wrapper prefix comes from BD_OB_TUPLE passed to
-            // the base. GetFact ignores the Name override on the country code.
+            // the base. BelAangifteICP.GetFacts writes the country code under its Name override.
             CountryCodeISO_EC = new StringFact(XMLNS_Prefix.BD_OB);
             VATIdentificationNumberNational = new StringFact(XMLNS_Prefix.BD_OB);
             ServicesAmount = new NumericFact(XMLNS_Prefix.BD_OB);

@@ -36,8 +36,8 @@ namespace Welletec.Fenladex.XBRL
         public IntraCommunityServicesCorrection()
             : base(XMLNS_Prefix.BD_OB_TUPLE)
         {
-            // Empty facts are created so reads of Value never hit null. The country code's Name
-            // override is not used by GetFact, which takes the property name.
+            // Empty facts are created so reads of Value never hit null. BelAangifteICP.GetFacts
+            // writes the country code under its Name override, CountryCodeISO-EC.
             CountryCodeISO_EC = new StringFact(XMLNS_Prefix.BD_OB);
             VATIdentificationNumberNational = new StringFact(XMLNS_Prefix.BD_OB);
             CorrectionsServicesAmount = new NumericFact(XMLNS_Prefix.BD_OB);

@@ -36,8 +36,8 @@ namespace Welletec.Fenladex.XBRL
         public IntraCommunitySupplies()
             : base(XMLNS_Prefix.BD_OB_TUPLE)
         {
-            // Members start empty and are left out until given a non-blank Value. GetFact names
-            // elements after properties, so the Name override here has no effect.
+            // Members start empty and are left out until given a non-blank Value.
+            // BelAangifteICP.GetFacts writes the country code under its Name override.
             CountryCodeISO_EC = new StringFact(XMLNS_Prefix.BD_OB);
             VATIdentificationNumberNational = new StringFact(XMLNS_Prefix.BD_OB);
             SuppliesAmount = new NumericFact(XMLNS_Prefix.BD_OB);

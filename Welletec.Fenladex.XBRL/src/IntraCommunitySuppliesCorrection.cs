@@ -36,8 +36,8 @@ namespace Welletec.Fenladex.XBRL
         public IntraCommunitySuppliesCorrection()
             : base(XMLNS_Prefix.BD_OB_TUPLE)
         {
-            // Wrapper uses BD_OB_TUPLE and members BD_OB. The country code's Name override is not
-            // read by GetFact, which uses the property name.
+            // Wrapper uses BD_OB_TUPLE and members BD_OB. BelAangifteICP.GetFacts writes the
+            // country code under its Name override, CountryCodeISO-EC.
             CountryCodeISO_EC = new StringFact(XMLNS_Prefix.BD_OB);
             VATIdentificationNumberNational = new StringFact(XMLNS_Prefix.BD_OB);
             CorrectionsSuppliesAmount = new NumericFact(XMLNS_Prefix.BD_OB);
