@@ -6,12 +6,12 @@ namespace Welletec.Fenladex.RdwServices.Services.ServiceApk
 	[System.Runtime.InteropServices.ComVisible(true)]
     public class ApkOpvragenKeuringsrapportOutParams : OutParams
     {
-        private byte[] m_sPDFKeuringsrapport;
+        private byte[] m_oPDFKeuringsrapport;
 
         public byte[] PDFKeuringsrapport
         {
-            get { return m_sPDFKeuringsrapport; }
-            set { m_sPDFKeuringsrapport = value; }
+            get { return m_oPDFKeuringsrapport; }
+            set { m_oPDFKeuringsrapport = value; }
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace Welletec.Fenladex.RdwServices.Services.ServiceApk
         internal ApkOpvragenKeuringsrapportOutParams()
             : base()
         {
-            m_sPDFKeuringsrapport = null;
+            m_oPDFKeuringsrapport = null;
         }
     }
 
